@@ -6,12 +6,8 @@ using System.Drawing.Drawing2D;
 using Infragistics.Win;
 using Infragistics.UltraChart.Core.Primitives;
 using Infragistics.Win.UltraWinChart.ChartCore;
-using Infragistics.Win.UltraWinChart.WinChartHelper;
 using Infragistics.UltraChart.Resources;
-using Infragistics.Win.UltraWinChart.WinChartHelper.Shared;
 using System.Security.Permissions;
-using Infragistics.UltraChart.Core.Layout;
-using Infragistics.Win.UltraWinChart.Design;
 
 
 namespace Infragistics.Win.UltraWinChart
@@ -24,7 +20,12 @@ namespace Infragistics.Win.UltraWinChart
 			/// Holds the smoothing policy read by the SmoothingMode property; the setter never
 			/// stores SmoothingMode.Invalid here.
 			/// </summary>
-			private SmoothingMode _SmoothingMode;
+			private SmoothingMode _SmoothingMode = SmoothingMode.AntiAlias;
+
+			/// <summary>
+			/// True between BeginInit and EndInit, while InvalidateLayers requests no redraw.
+			/// </summary>
+			private bool _Initializing;
 		#endregion Private Var
 
 		#region Properties
@@ -79,6 +80,49 @@ namespace Infragistics.Win.UltraWinChart
 			#endregion Public Properties	
 
 		#endregion Properties
+
+		#region Methods
+
+			#region Public Methods
+
+				#region InvalidateLayers
+
+					/// <summary>
+					/// Invalidates the chart so that it is redrawn; does nothing between
+					/// <see cref="BeginInit"/> and <see cref="EndInit"/>.
+					/// </summary>
+					public void InvalidateLayers()
+					{
+						if ( !_Initializing )
+							this.Invalidate();
+					}
+
+				#endregion InvalidateLayers
+
+				#region ISupportInitialize
+
+					/// <summary>
+					/// Starts a batch of property sets during which the chart is not redrawn.
+					/// </summary>
+					public void BeginInit()
+					{
+						_Initializing = true;
+					}
+
+					/// <summary>
+					/// Ends the batch begun by <see cref="BeginInit"/> and redraws the chart once.
+					/// </summary>
+					public void EndInit()
+					{
+						_Initializing = false;
+						this.InvalidateLayers();
+					}
+
+				#endregion ISupportInitialize
+
+			#endregion Public Methods
+
+		#endregion Methods
 
 		#region Events
 
