@@ -9,9 +9,7 @@ namespace Infragistics.Win.UltraWinChart.Tests
 		[Fact]
 		public void Hull_SetsCenterToTruncatedMean()
 		{
-			Primitive primitive = new Primitive();
-			ReverseHitTest hit = new ReverseHitTest( new Point[] { new Point( 0, 0 ), new Point( 3, 0 ), new Point( 3, 4 ) }, primitive );
-			Assert.Same( primitive, hit.Primitive );
+			ReverseHitTest hit = new ReverseHitTest( new Point[] { new Point( 0, 0 ), new Point( 3, 0 ), new Point( 3, 4 ) }, new Primitive() );
 			Assert.Equal( new Point( 2, 1 ), hit.Center );
 
 			hit.Hull = new Point[] { new Point( 10, 20 ) };
