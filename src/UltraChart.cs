@@ -32,7 +32,7 @@ namespace Infragistics.Win.UltraWinChart
 
 			#region Public Properties	
 
-				#region Apearance Category
+				#region Appearance Category
 
 					#region SmoothingMode
 
@@ -75,7 +75,7 @@ namespace Infragistics.Win.UltraWinChart
 
 					#endregion SmoothingMode
 
-				#endregion Apearance Category
+				#endregion Appearance Category
 
 			#endregion Public Properties	
 
