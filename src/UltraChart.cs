@@ -153,5 +153,5 @@ namespace Infragistics.Win.UltraWinChart
 		#endregion Privates
 
 		#endregion Events
-    };
+    }
 }
